@@ -156,6 +156,9 @@ namespace MD.Common
 		{
 			m_KeyPath = "Software\\" + RegistryKeyName + "\\Windows\\" + WindowName;
 			m_Form = TheForm;
+			// Mono's Application.Exit closes the forms without raising FormClosed, where the
+			// program saves the state: it is saved as they close for that reason too.
+			m_Form.FormClosing += (sender, e) => { if (e.CloseReason == CloseReason.ApplicationExitCall && !e.Cancel) Save(); };
 		}
 
 		public bool IsFullScreen => m_IsFullScreen;

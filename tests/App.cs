@@ -37,6 +37,13 @@ namespace Scoreboard.Tests
 			oThread.SetApartmentState(ApartmentState.STA);
 			oThread.Start();
 			Shown.WaitOne(TimeSpan.FromSeconds(30));
+			// The forms are disposed on their own thread before the runner unloads the tests:
+			// left to the finalizer, Mono's forms fail there.
+			AppDomain.CurrentDomain.DomainUnload += (sender, e) => s_Board.Invoke((Action)(() =>
+			{
+				foreach (var oForm in System.Windows.Forms.Application.OpenForms.Cast<Form>().ToList()) oForm.Dispose();
+				System.Windows.Forms.Application.ExitThread();
+			}));
 			// The splash closes by itself; the control screen is then up.
 			WaitFor(() => Ui(() => My.MyProject.Forms.frmController.Visible && !My.MyProject.Forms.frmSplash.Visible), "the control screen after the splash");
 		}

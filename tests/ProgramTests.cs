@@ -177,11 +177,12 @@ namespace Scoreboard.Tests
 			SetOption("SelectedThicknes", "0");
 
 			var Bounds = new Rectangle(30, 40, 300, 150);
-			App.Ui(() => { Board.Bounds = Bounds; App.Raise(Board, "OnFormClosed", new FormClosedEventArgs(CloseReason.UserClosing)); });
+			App.Ui(() => { Board.Bounds = Bounds; App.Raise(Board, "OnFormClosing", new FormClosingEventArgs(CloseReason.ApplicationExitCall, false)); });
 			string Key = "Cricket Scoreboard Basic", Name = "Scoreboard";
 			Form oRestored = new Form();
 			Assert.True(new MD.Common.WindowState(ref Key, ref Name, ref oRestored).Load());
 			Assert.Equal(Bounds, oRestored.Bounds);
+			oRestored.Dispose();
 		}
 
 		[Fact]
