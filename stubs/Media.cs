@@ -12,21 +12,38 @@ namespace MD.Common
 	/// <summary>Plays a sound file in a loop through System.Media.SoundPlayer.</summary>
 	public class PlaySound
 	{
-		private readonly SoundPlayer m_Player = new SoundPlayer();
+		private volatile SoundPlayer m_Player;
 
 		public string SoundLocation { get; set; }
 		public bool IsLooping { get; private set; }
 
 		public void PlayLooping()
 		{
-			m_Player.SoundLocation = SoundLocation;
-			m_Player.PlayLooping();
+			// Mono's SoundPlayer.PlayLooping reads the file on its own thread, where a file that
+			// cannot be read ends the program, and loses a Stop that comes before that thread has
+			// begun, so a short press would leave the sound on. The file is read here (a sound
+			// that cannot be read is not played and IsLooping stays false) and the loop is kept
+			// here: it plays the sound again until StopPlaying.
+			SoundPlayer oPlayer;
+			try
+			{
+				oPlayer = new SoundPlayer(SoundLocation);
+				oPlayer.Load();
+			}
+			catch (Exception)
+			{
+				return;
+			}
+			m_Player = oPlayer;
 			IsLooping = true;
+			new System.Threading.Thread(() => { while (m_Player == oPlayer) oPlayer.PlaySync(); }) { IsBackground = true }.Start();
 		}
 
 		public void StopPlaying()
 		{
-			m_Player.Stop();
+			SoundPlayer oPlayer = m_Player;
+			m_Player = null;
+			oPlayer?.Stop();
 			IsLooping = false;
 		}
 	}
