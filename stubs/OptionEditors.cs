@@ -22,7 +22,7 @@ namespace MD.Options
 			m_Box.PreviewKeyDown += (sender, e) => e.IsInputKey = true;
 			m_Box.KeyDown += Box_KeyDown;
 			m_Box.Enter += (sender, e) => m_Box.BackColor = BackColorActive;
-			m_Box.Leave += (sender, e) => m_Box.BackColor = SystemColors.Window;
+			m_Box.Leave += (sender, e) => m_Box.ResetBackColor();
 			Layout += (sender, e) => { m_Label.SetBounds(0, 0, (int)LabelWidth, Height); m_Box.SetBounds((int)LabelWidth, 0, (int)BoxWidth, Height); };
 		}
 
@@ -31,7 +31,8 @@ namespace MD.Options
 		public long LabelWidth { get; set; } = 150;
 		public string KeyLabel { get => m_Label.Text; set => m_Label.Text = value; }
 		public string KeyName { get; set; }
-		public Keys KeyCode { get => m_KeyCode; set { m_KeyCode = value; m_Box.Text = value.ToString(); } }
+		// The key's name as the keyboard shows it (PageUp, not Prior).
+		public Keys KeyCode { get => m_KeyCode; set { m_KeyCode = value; m_Box.Text = new KeysConverter().ConvertToString(value); } }
 
 		private void Box_KeyDown(object sender, KeyEventArgs e)
 		{
@@ -102,7 +103,8 @@ namespace MD.Options
 		public int MaxLength { get => m_Box.MaxLength; set => m_Box.MaxLength = value; }
 		public int SelectionStart { get => m_Box.SelectionStart; set => m_Box.SelectionStart = value; }
 		public int SelectionLength { get => m_Box.SelectionLength; set => m_Box.SelectionLength = value; }
-		public override string Text { get => m_Box.Text; set => m_Box.Text = value; }
+		// Mono's TextBox raises TextChanged even when the text stays the same; only a change is passed on.
+		public override string Text { get => m_Box.Text; set { if (m_Box.Text != (value ?? "")) m_Box.Text = value; } }
 	}
 
 	/// <summary>A sound file with Change, Clear and Default buttons.</summary>
@@ -187,9 +189,10 @@ namespace MD.Options
 			};
 			Layout += (sender, e) =>
 			{
-				int Top = m_Label.Height;
+				// The sample digit fits below the label, so all its segments show.
+				int Top = m_Label.Height, H = Math.Max(1, Math.Min((int)DigitSize, Height - Top));
 				m_List.SetBounds(0, Top, (int)BoxWidth, m_List.Height);
-				m_Sample.SetBounds((int)BoxWidth + 4, Top, (int)DigitSize * 2 / 3, (int)DigitSize);
+				m_Sample.SetBounds((int)BoxWidth + 4, Top, H * 2 / 3, H);
 			};
 		}
 

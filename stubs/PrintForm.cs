@@ -23,15 +23,26 @@ namespace Microsoft.VisualBasic.PowerPacks.Printing
 		public PrinterSettings PrinterSettings { get; set; }
 		public string PrintFileName { get; set; }
 
+		/// <summary>
+		/// Sends the form's client area to the printer as one page. Without a printer there is
+		/// nothing to print on: the user is told so and the program goes on.
+		/// </summary>
 		public void Print(Form TheForm, PrintOption Option)
 		{
-			var oImage = new Bitmap(TheForm.ClientSize.Width, TheForm.ClientSize.Height);
-			TheForm.DrawToBitmap(oImage, new Rectangle(Point.Empty, oImage.Size));
+			using (var oImage = new Bitmap(TheForm.ClientSize.Width, TheForm.ClientSize.Height))
 			using (var oDocument = new PrintDocument { DocumentName = DocumentName })
 			{
+				TheForm.DrawToBitmap(oImage, new Rectangle(Point.Empty, oImage.Size));
 				if (PrinterSettings != null) oDocument.PrinterSettings = PrinterSettings;
 				oDocument.PrintPage += (sender, e) => { e.Graphics.DrawImage(oImage, e.MarginBounds.Location); e.HasMorePages = false; };
-				oDocument.Print();
+				try
+				{
+					oDocument.Print();
+				}
+				catch (InvalidPrinterException ex)
+				{
+					MessageBox.Show(TheForm, ex.Message, "Print", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				}
 			}
 		}
 	}

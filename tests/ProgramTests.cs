@@ -179,10 +179,14 @@ namespace Scoreboard.Tests
 			var Bounds = new Rectangle(30, 40, 300, 150);
 			App.Ui(() => { Board.Bounds = Bounds; App.Raise(Board, "OnFormClosing", new FormClosingEventArgs(CloseReason.ApplicationExitCall, false)); });
 			string Key = "Cricket Scoreboard Basic", Name = "Scoreboard";
-			Form oRestored = new Form();
-			Assert.True(new MD.Common.WindowState(ref Key, ref Name, ref oRestored).Load());
-			Assert.Equal(Bounds, oRestored.Bounds);
-			oRestored.Dispose();
+			Assert.Equal(Bounds, App.Ui(() =>
+			{
+				using (Form oRestored = new Form())
+				{
+					Form oForm = oRestored;
+					return new MD.Common.WindowState(ref Key, ref Name, ref oForm).Load() ? oRestored.Bounds : Rectangle.Empty;
+				}
+			}));
 		}
 
 		[Fact]

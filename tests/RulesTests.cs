@@ -18,7 +18,7 @@ namespace Scoreboard.Tests
 		public void NumberHandler_HoldsItsRangeBlanksAndReportsEachChangeOnce()
 		{
 			var oHandler = new MD.Handlers.NumberHandler(0L, 99L, false, true, false);
-			var oLED = new MD.LED.LEDNumber();
+			var oLED = App.Ui(() => new MD.LED.LEDNumber());
 			oHandler.AddLEDNumber(ref oLED);
 			var Changes = new List<string>();
 			oHandler.ValueChanged += (NewValue, Reason) => Changes.Add(NewValue);
