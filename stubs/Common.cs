@@ -80,13 +80,11 @@ namespace MD.Common
 				return;
 			}
 			if (Parent != m_Selected.Parent) Parent = m_Selected.Parent;
-			var oBounds = Rectangle.Inflate(m_Selected.Bounds, T, T);
-			Bounds = oBounds;
-			var oRegion = new Region(new Rectangle(0, 0, oBounds.Width, oBounds.Height));
-			oRegion.Exclude(new Rectangle(T, T, oBounds.Width - 2 * T, oBounds.Height - 2 * T));
-			Region = oRegion;
+			Bounds = Rectangle.Inflate(m_Selected.Bounds, T, T);
 			Visible = true;
+			// Directly behind the element, which draws over the frame's centre.
 			BringToFront();
+			Parent.Controls.SetChildIndex(this, Parent.Controls.GetChildIndex(m_Selected));
 		}
 
 		public void SelectNothing()
@@ -151,6 +149,7 @@ namespace MD.Common
 		private bool m_IsFullScreen;
 		private FormBorderStyle m_SavedBorder;
 		private FormWindowState m_SavedState;
+		private Rectangle m_SavedBounds;
 
 		public WindowState(ref string RegistryKeyName, ref string WindowName, ref Form TheForm)
 		{
@@ -195,6 +194,7 @@ namespace MD.Common
 			if (m_IsFullScreen)
 			{
 				m_Form.FormBorderStyle = m_SavedBorder;
+				m_Form.Bounds = m_SavedBounds;
 				m_Form.WindowState = m_SavedState;
 			}
 			else
@@ -202,8 +202,10 @@ namespace MD.Common
 				m_SavedBorder = m_Form.FormBorderStyle;
 				m_SavedState = m_Form.WindowState;
 				m_Form.WindowState = FormWindowState.Normal;
+				m_SavedBounds = m_Form.Bounds;
 				m_Form.FormBorderStyle = FormBorderStyle.None;
-				m_Form.WindowState = FormWindowState.Maximized;
+				// The screen's bounds, not Maximized: under Mono a window left Maximized keeps its full size.
+				m_Form.Bounds = Screen.FromControl(m_Form).Bounds;
 			}
 			m_IsFullScreen = !m_IsFullScreen;
 		}

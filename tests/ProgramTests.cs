@@ -161,10 +161,13 @@ namespace Scoreboard.Tests
 		[Fact]
 		public void Window_FullScreenStretchHighlightAndSavedBounds()
 		{
+			var Before = App.Ui(() => Board.Bounds);
 			App.Key(Board, Keys.F11);
 			Assert.Equal(FormBorderStyle.None, App.Ui(() => Board.FormBorderStyle));
+			Assert.Equal(App.Ui(() => Screen.FromControl(Board).Bounds), App.Ui(() => Board.Bounds));
 			App.Key(Board, Keys.F11);
 			Assert.Equal(FormBorderStyle.Sizable, App.Ui(() => Board.FormBorderStyle));
+			Assert.Equal(Before, App.Ui(() => Board.Bounds));
 
 			App.Ui(() => Board.ClientSize = new Size(240, 120));
 			int Width = App.Ui(() => Board.lednOvers.Width);
@@ -173,7 +176,10 @@ namespace Scoreboard.Tests
 
 			SetOption("SelectedThicknes", "3");
 			App.Ui(() => Control.ActiveControl = Control.lednOvers);
-			Assert.Equal(App.Ui(() => Rectangle.Inflate(Control.lednOvers.Bounds, 3, 3)), App.Ui(() => Control.MyHighlight.Visible ? Control.MyHighlight.Bounds : Rectangle.Empty));
+			// Mono may first apply a move that X reports late; the frame then settles around the LED.
+			App.WaitFor(() => App.Ui(() => Control.MyHighlight.Visible && Control.MyHighlight.Bounds == Rectangle.Inflate(Control.lednOvers.Bounds, 3, 3)), "the frame around the focused LED", 5);
+			// The frame lies directly behind the LED, which stays in view over its centre.
+			Assert.Equal(App.Ui(() => Control.lednOvers.Parent.Controls.GetChildIndex(Control.lednOvers) + 1), App.Ui(() => Control.MyHighlight.Parent.Controls.GetChildIndex(Control.MyHighlight)));
 			SetOption("SelectedThicknes", "0");
 
 			var Bounds = new Rectangle(30, 40, 300, 150);
