@@ -1683,6 +1683,7 @@ namespace Cricket_Scoreboard_Basic
 			System.Drawing.Font NewFont = new System.Drawing.Font(modScoreboard.SBOptions.get_Text("ScrollingTextFontName"), this.ScrollText.Font.Size, NewFontStyle);
 			System.Drawing.Font ControlNewFont = new System.Drawing.Font(modScoreboard.SBOptions.get_Text("ScrollingTextFontName"), this.ScrollText.Font.Size, NewFontStyle);
 			this.ScrollText.Font = NewFont;
+			ControlNewFont.Dispose();
 			// The runs and wickets order is switched on both forms together. Any value other than
 			// RunsWickets shows wickets first.
 			switch (modScoreboard.DisplayOfWicketsRuns())
