@@ -443,19 +443,16 @@ namespace Cricket_Scoreboard_Basic
 			get { return _lednWickets; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				System.EventHandler eventHandler = lednWickets_SizeChanged;
-				System.EventHandler eventHandler_1 = lednWickets_Load;
-				System.EventHandler eventHandler_2 = HighlightElement_Enter;
 				if (_lednWickets != null) {
-					_lednWickets.SizeChanged -= eventHandler;
-					_lednWickets.Load -= eventHandler_1;
-					_lednWickets.Enter -= eventHandler_2;
+					_lednWickets.SizeChanged -= lednWickets_SizeChanged;
+					_lednWickets.Load -= lednWickets_Load;
+					_lednWickets.Enter -= HighlightElement_Enter;
 				}
 				_lednWickets = value;
 				if (_lednWickets != null) {
-					_lednWickets.SizeChanged += eventHandler;
-					_lednWickets.Load += eventHandler_1;
-					_lednWickets.Enter += eventHandler_2;
+					_lednWickets.SizeChanged += lednWickets_SizeChanged;
+					_lednWickets.Load += lednWickets_Load;
+					_lednWickets.Enter += HighlightElement_Enter;
 				}
 			}
 		}
@@ -474,13 +471,12 @@ namespace Cricket_Scoreboard_Basic
 			get { return _tmrReg; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				System.EventHandler eventHandler = tmrReg_Tick;
 				if (_tmrReg != null) {
-					_tmrReg.Tick -= eventHandler;
+					_tmrReg.Tick -= tmrReg_Tick;
 				}
 				_tmrReg = value;
 				if (_tmrReg != null) {
-					_tmrReg.Tick += eventHandler;
+					_tmrReg.Tick += tmrReg_Tick;
 				}
 			}
 		}
@@ -499,16 +495,14 @@ namespace Cricket_Scoreboard_Basic
 			get { return _lednRunsScoredByBattingTeam; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				System.EventHandler eventHandler = lednRunsScoredByBattingTeam_Load;
-				System.EventHandler eventHandler_1 = HighlightElement_Enter;
 				if (_lednRunsScoredByBattingTeam != null) {
-					_lednRunsScoredByBattingTeam.Load -= eventHandler;
-					_lednRunsScoredByBattingTeam.Enter -= eventHandler_1;
+					_lednRunsScoredByBattingTeam.Load -= lednRunsScoredByBattingTeam_Load;
+					_lednRunsScoredByBattingTeam.Enter -= HighlightElement_Enter;
 				}
 				_lednRunsScoredByBattingTeam = value;
 				if (_lednRunsScoredByBattingTeam != null) {
-					_lednRunsScoredByBattingTeam.Load += eventHandler;
-					_lednRunsScoredByBattingTeam.Enter += eventHandler_1;
+					_lednRunsScoredByBattingTeam.Load += lednRunsScoredByBattingTeam_Load;
+					_lednRunsScoredByBattingTeam.Enter += HighlightElement_Enter;
 				}
 			}
 		}
@@ -583,13 +577,12 @@ namespace Cricket_Scoreboard_Basic
 			get { return _pspScrollingText; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				System.EventHandler eventHandler = pspScrollingText_SizeChanged;
 				if (_pspScrollingText != null) {
-					_pspScrollingText.SizeChanged -= eventHandler;
+					_pspScrollingText.SizeChanged -= pspScrollingText_SizeChanged;
 				}
 				_pspScrollingText = value;
 				if (_pspScrollingText != null) {
-					_pspScrollingText.SizeChanged += eventHandler;
+					_pspScrollingText.SizeChanged += pspScrollingText_SizeChanged;
 				}
 			}
 		}
@@ -600,13 +593,12 @@ namespace Cricket_Scoreboard_Basic
 			get { return _ScrollText; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				MD.MessageDisplay.TextScroll.ScrollCompleteEventHandler eventHandler_1 = ScrollText_ScrollComplete;
 				if (_ScrollText != null) {
-					_ScrollText.ScrollComplete -= eventHandler_1;
+					_ScrollText.ScrollComplete -= ScrollText_ScrollComplete;
 				}
 				_ScrollText = value;
 				if (_ScrollText != null) {
-					_ScrollText.ScrollComplete += eventHandler_1;
+					_ScrollText.ScrollComplete += ScrollText_ScrollComplete;
 				}
 			}
 		}
@@ -625,13 +617,12 @@ namespace Cricket_Scoreboard_Basic
 			get { return _pspMain; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				System.EventHandler eventHandler = pspMain_SizeChanged;
 				if (_pspMain != null) {
-					_pspMain.SizeChanged -= eventHandler;
+					_pspMain.SizeChanged -= pspMain_SizeChanged;
 				}
 				_pspMain = value;
 				if (_pspMain != null) {
-					_pspMain.SizeChanged += eventHandler;
+					_pspMain.SizeChanged += pspMain_SizeChanged;
 				}
 			}
 		}
@@ -682,13 +673,12 @@ namespace Cricket_Scoreboard_Basic
 			get { return _lednWicketsOnRunsWickets; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				System.EventHandler eventHandler = HighlightElement_Enter;
 				if (_lednWicketsOnRunsWickets != null) {
-					_lednWicketsOnRunsWickets.Enter -= eventHandler;
+					_lednWicketsOnRunsWickets.Enter -= HighlightElement_Enter;
 				}
 				_lednWicketsOnRunsWickets = value;
 				if (_lednWicketsOnRunsWickets != null) {
-					_lednWicketsOnRunsWickets.Enter += eventHandler;
+					_lednWicketsOnRunsWickets.Enter += HighlightElement_Enter;
 				}
 			}
 		}
@@ -699,13 +689,12 @@ namespace Cricket_Scoreboard_Basic
 			get { return _lednRunsScoredByBattingTeamOnRunsWickets; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				System.EventHandler eventHandler = HighlightElement_Enter;
 				if (_lednRunsScoredByBattingTeamOnRunsWickets != null) {
-					_lednRunsScoredByBattingTeamOnRunsWickets.Enter -= eventHandler;
+					_lednRunsScoredByBattingTeamOnRunsWickets.Enter -= HighlightElement_Enter;
 				}
 				_lednRunsScoredByBattingTeamOnRunsWickets = value;
 				if (_lednRunsScoredByBattingTeamOnRunsWickets != null) {
-					_lednRunsScoredByBattingTeamOnRunsWickets.Enter += eventHandler;
+					_lednRunsScoredByBattingTeamOnRunsWickets.Enter += HighlightElement_Enter;
 				}
 			}
 		}
@@ -737,13 +726,12 @@ namespace Cricket_Scoreboard_Basic
 			get { return _hWickets; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				MD.Handlers.NumberHandler.ValueChangedEventHandler eventHandler = hWickets_ValueChanged;
 				if (_hWickets != null) {
-					_hWickets.ValueChanged -= eventHandler;
+					_hWickets.ValueChanged -= hWickets_ValueChanged;
 				}
 				_hWickets = value;
 				if (_hWickets != null) {
-					_hWickets.ValueChanged += eventHandler;
+					_hWickets.ValueChanged += hWickets_ValueChanged;
 				}
 			}
 		}
@@ -754,13 +742,12 @@ namespace Cricket_Scoreboard_Basic
 			get { return _hRunsScoredByBattingTeam; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				MD.Handlers.NumberHandler.ValueChangedEventHandler eventHandler = hRunsScoredByBattingTeam_ValueChanged;
 				if (_hRunsScoredByBattingTeam != null) {
-					_hRunsScoredByBattingTeam.ValueChanged -= eventHandler;
+					_hRunsScoredByBattingTeam.ValueChanged -= hRunsScoredByBattingTeam_ValueChanged;
 				}
 				_hRunsScoredByBattingTeam = value;
 				if (_hRunsScoredByBattingTeam != null) {
-					_hRunsScoredByBattingTeam.ValueChanged += eventHandler;
+					_hRunsScoredByBattingTeam.ValueChanged += hRunsScoredByBattingTeam_ValueChanged;
 				}
 			}
 		}
@@ -771,13 +758,12 @@ namespace Cricket_Scoreboard_Basic
 			get { return _hBowlingRuns; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				MD.Handlers.NumberHandler.ValueChangedEventHandler eventHandler = hBowlingRuns_ValueChanged;
 				if (_hBowlingRuns != null) {
-					_hBowlingRuns.ValueChanged -= eventHandler;
+					_hBowlingRuns.ValueChanged -= hBowlingRuns_ValueChanged;
 				}
 				_hBowlingRuns = value;
 				if (_hBowlingRuns != null) {
-					_hBowlingRuns.ValueChanged += eventHandler;
+					_hBowlingRuns.ValueChanged += hBowlingRuns_ValueChanged;
 				}
 			}
 		}
@@ -788,13 +774,12 @@ namespace Cricket_Scoreboard_Basic
 			get { return _hOvers; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				MD.Handlers.NumberHandler.ValueChangedEventHandler eventHandler = hOvers_ValueChanged;
 				if (_hOvers != null) {
-					_hOvers.ValueChanged -= eventHandler;
+					_hOvers.ValueChanged -= hOvers_ValueChanged;
 				}
 				_hOvers = value;
 				if (_hOvers != null) {
-					_hOvers.ValueChanged += eventHandler;
+					_hOvers.ValueChanged += hOvers_ValueChanged;
 				}
 			}
 		}
@@ -853,13 +838,12 @@ namespace Cricket_Scoreboard_Basic
 			get { return _m_oTeamNameHRemote; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				MD.HttpRemote.RemoteTextSet.SetTextEventHandler eventHandler = m_oTeamNameHRemote_SetText;
 				if (_m_oTeamNameHRemote != null) {
-					_m_oTeamNameHRemote.SetText -= eventHandler;
+					_m_oTeamNameHRemote.SetText -= m_oTeamNameHRemote_SetText;
 				}
 				_m_oTeamNameHRemote = value;
 				if (_m_oTeamNameHRemote != null) {
-					_m_oTeamNameHRemote.SetText += eventHandler;
+					_m_oTeamNameHRemote.SetText += m_oTeamNameHRemote_SetText;
 				}
 			}
 		}
@@ -870,13 +854,12 @@ namespace Cricket_Scoreboard_Basic
 			get { return _m_oTeamNameVRemote; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				MD.HttpRemote.RemoteTextSet.SetTextEventHandler eventHandler = m_oTeamNameVRemote_SetText;
 				if (_m_oTeamNameVRemote != null) {
-					_m_oTeamNameVRemote.SetText -= eventHandler;
+					_m_oTeamNameVRemote.SetText -= m_oTeamNameVRemote_SetText;
 				}
 				_m_oTeamNameVRemote = value;
 				if (_m_oTeamNameVRemote != null) {
-					_m_oTeamNameVRemote.SetText += eventHandler;
+					_m_oTeamNameVRemote.SetText += m_oTeamNameVRemote_SetText;
 				}
 			}
 		}
@@ -887,13 +870,12 @@ namespace Cricket_Scoreboard_Basic
 			get { return _m_oSlideshowShowRemote; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				MD.HttpRemote.RemoteButton.ClickEventHandler eventHandler = m_oSlideshowShowRemote_Click;
 				if (_m_oSlideshowShowRemote != null) {
-					_m_oSlideshowShowRemote.Click -= eventHandler;
+					_m_oSlideshowShowRemote.Click -= m_oSlideshowShowRemote_Click;
 				}
 				_m_oSlideshowShowRemote = value;
 				if (_m_oSlideshowShowRemote != null) {
-					_m_oSlideshowShowRemote.Click += eventHandler;
+					_m_oSlideshowShowRemote.Click += m_oSlideshowShowRemote_Click;
 				}
 			}
 		}
@@ -904,13 +886,12 @@ namespace Cricket_Scoreboard_Basic
 			get { return _m_oSlideshowHideRemote; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				MD.HttpRemote.RemoteButton.ClickEventHandler eventHandler = m_oSlideshowHideRemote_Click;
 				if (_m_oSlideshowHideRemote != null) {
-					_m_oSlideshowHideRemote.Click -= eventHandler;
+					_m_oSlideshowHideRemote.Click -= m_oSlideshowHideRemote_Click;
 				}
 				_m_oSlideshowHideRemote = value;
 				if (_m_oSlideshowHideRemote != null) {
-					_m_oSlideshowHideRemote.Click += eventHandler;
+					_m_oSlideshowHideRemote.Click += m_oSlideshowHideRemote_Click;
 				}
 			}
 		}
@@ -921,13 +902,12 @@ namespace Cricket_Scoreboard_Basic
 			get { return _m_oBuzzerToggleRemote; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				MD.HttpRemote.RemoteButton.ClickEventHandler eventHandler = m_oBuzzerToggleRemote_Click;
 				if (_m_oBuzzerToggleRemote != null) {
-					_m_oBuzzerToggleRemote.Click -= eventHandler;
+					_m_oBuzzerToggleRemote.Click -= m_oBuzzerToggleRemote_Click;
 				}
 				_m_oBuzzerToggleRemote = value;
 				if (_m_oBuzzerToggleRemote != null) {
-					_m_oBuzzerToggleRemote.Click += eventHandler;
+					_m_oBuzzerToggleRemote.Click += m_oBuzzerToggleRemote_Click;
 				}
 			}
 		}
@@ -938,13 +918,12 @@ namespace Cricket_Scoreboard_Basic
 			get { return _m_oVisitorNameShowTeamNameRemote; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				MD.HttpRemote.RemoteButton.ClickEventHandler eventHandler = m_oVisitorNameShowTeamNameRemote_Click;
 				if (_m_oVisitorNameShowTeamNameRemote != null) {
-					_m_oVisitorNameShowTeamNameRemote.Click -= eventHandler;
+					_m_oVisitorNameShowTeamNameRemote.Click -= m_oVisitorNameShowTeamNameRemote_Click;
 				}
 				_m_oVisitorNameShowTeamNameRemote = value;
 				if (_m_oVisitorNameShowTeamNameRemote != null) {
-					_m_oVisitorNameShowTeamNameRemote.Click += eventHandler;
+					_m_oVisitorNameShowTeamNameRemote.Click += m_oVisitorNameShowTeamNameRemote_Click;
 				}
 			}
 		}
@@ -955,13 +934,12 @@ namespace Cricket_Scoreboard_Basic
 			get { return _m_oVisitorNameShowLeadByRemote; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				MD.HttpRemote.RemoteNumber.SetNumberEventHandler eventHandler = m_oVisitorNameShowLeadByRemote_SetNumber;
 				if (_m_oVisitorNameShowLeadByRemote != null) {
-					_m_oVisitorNameShowLeadByRemote.SetNumber -= eventHandler;
+					_m_oVisitorNameShowLeadByRemote.SetNumber -= m_oVisitorNameShowLeadByRemote_SetNumber;
 				}
 				_m_oVisitorNameShowLeadByRemote = value;
 				if (_m_oVisitorNameShowLeadByRemote != null) {
-					_m_oVisitorNameShowLeadByRemote.SetNumber += eventHandler;
+					_m_oVisitorNameShowLeadByRemote.SetNumber += m_oVisitorNameShowLeadByRemote_SetNumber;
 				}
 			}
 		}
@@ -972,13 +950,12 @@ namespace Cricket_Scoreboard_Basic
 			get { return _m_oVisitorNameShowTrailByRemote; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				MD.HttpRemote.RemoteNumber.SetNumberEventHandler eventHandler = m_oVisitorNameShowTrailByRemote_SetNumber;
 				if (_m_oVisitorNameShowTrailByRemote != null) {
-					_m_oVisitorNameShowTrailByRemote.SetNumber -= eventHandler;
+					_m_oVisitorNameShowTrailByRemote.SetNumber -= m_oVisitorNameShowTrailByRemote_SetNumber;
 				}
 				_m_oVisitorNameShowTrailByRemote = value;
 				if (_m_oVisitorNameShowTrailByRemote != null) {
-					_m_oVisitorNameShowTrailByRemote.SetNumber += eventHandler;
+					_m_oVisitorNameShowTrailByRemote.SetNumber += m_oVisitorNameShowTrailByRemote_SetNumber;
 				}
 			}
 		}
@@ -989,16 +966,14 @@ namespace Cricket_Scoreboard_Basic
 			get { return _m_oScrollingTextRemote; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				MD.HttpRemote.RemoteTextScroll.ScrollOnceEventHandler eventHandler = m_oScrollingTextRemote_ScrollOnce;
-				MD.HttpRemote.RemoteTextScroll.HideTextScrollEventHandler eventHandler_1 = m_oScrollingTextRemote_HideTextScroll;
 				if (_m_oScrollingTextRemote != null) {
-					_m_oScrollingTextRemote.ScrollOnce -= eventHandler;
-					_m_oScrollingTextRemote.HideTextScroll -= eventHandler_1;
+					_m_oScrollingTextRemote.ScrollOnce -= m_oScrollingTextRemote_ScrollOnce;
+					_m_oScrollingTextRemote.HideTextScroll -= m_oScrollingTextRemote_HideTextScroll;
 				}
 				_m_oScrollingTextRemote = value;
 				if (_m_oScrollingTextRemote != null) {
-					_m_oScrollingTextRemote.ScrollOnce += eventHandler;
-					_m_oScrollingTextRemote.HideTextScroll += eventHandler_1;
+					_m_oScrollingTextRemote.ScrollOnce += m_oScrollingTextRemote_ScrollOnce;
+					_m_oScrollingTextRemote.HideTextScroll += m_oScrollingTextRemote_HideTextScroll;
 				}
 			}
 		}
@@ -1009,13 +984,12 @@ namespace Cricket_Scoreboard_Basic
 			get { return _m_oNewGameRemote; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				MD.HttpRemote.RemoteButton.ClickEventHandler eventHandler = m_oNewGameRemote_Click;
 				if (_m_oNewGameRemote != null) {
-					_m_oNewGameRemote.Click -= eventHandler;
+					_m_oNewGameRemote.Click -= m_oNewGameRemote_Click;
 				}
 				_m_oNewGameRemote = value;
 				if (_m_oNewGameRemote != null) {
-					_m_oNewGameRemote.Click += eventHandler;
+					_m_oNewGameRemote.Click += m_oNewGameRemote_Click;
 				}
 			}
 		}
@@ -1026,13 +1000,12 @@ namespace Cricket_Scoreboard_Basic
 			get { return _m_oSwapTeamNamesRemote; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				MD.HttpRemote.RemoteButton.ClickEventHandler eventHandler = m_oSwapTeamNamesRemote_Click;
 				if (_m_oSwapTeamNamesRemote != null) {
-					_m_oSwapTeamNamesRemote.Click -= eventHandler;
+					_m_oSwapTeamNamesRemote.Click -= m_oSwapTeamNamesRemote_Click;
 				}
 				_m_oSwapTeamNamesRemote = value;
 				if (_m_oSwapTeamNamesRemote != null) {
-					_m_oSwapTeamNamesRemote.Click += eventHandler;
+					_m_oSwapTeamNamesRemote.Click += m_oSwapTeamNamesRemote_Click;
 				}
 			}
 		}
@@ -1043,13 +1016,12 @@ namespace Cricket_Scoreboard_Basic
 			get { return _m_oNewInningRemote; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				MD.HttpRemote.RemoteNumber.SetNumberEventHandler eventHandler = m_oNewInningRemote_SetNumber;
 				if (_m_oNewInningRemote != null) {
-					_m_oNewInningRemote.SetNumber -= eventHandler;
+					_m_oNewInningRemote.SetNumber -= m_oNewInningRemote_SetNumber;
 				}
 				_m_oNewInningRemote = value;
 				if (_m_oNewInningRemote != null) {
-					_m_oNewInningRemote.SetNumber += eventHandler;
+					_m_oNewInningRemote.SetNumber += m_oNewInningRemote_SetNumber;
 				}
 			}
 		}
