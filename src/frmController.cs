@@ -1,7 +1,6 @@
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using MD.Registration;
 using MD.Common;
@@ -94,7 +93,7 @@ namespace Cricket_Scoreboard_Basic
             default: {
                     // Every key other than F11 is forwarded to the scoreboard form, so its
                     // keyboard shortcuts also work while the control screen has focus.
-                    My.MyProject.Forms.frmScoreboard.frmScoreboard_KeyDown(RuntimeHelpers.GetObjectValue(sender), e);
+                    My.MyProject.Forms.frmScoreboard.frmScoreboard_KeyDown(sender, e);
                     break;
                 }
         }
@@ -135,7 +134,7 @@ namespace Cricket_Scoreboard_Basic
 
     private void frmController_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
     {
-        My.MyProject.Forms.frmScoreboard.frmScoreboard_KeyUp(RuntimeHelpers.GetObjectValue(sender), e);
+        My.MyProject.Forms.frmScoreboard.frmScoreboard_KeyUp(sender, e);
     }
 
 

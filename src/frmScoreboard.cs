@@ -1653,9 +1653,7 @@ namespace Cricket_Scoreboard_Basic
 			// change.
 			System.Drawing.FontStyle NewFontStyle = (System.Drawing.FontStyle)Conversions.ToInteger(modScoreboard.SBOptions.get_Text("ScrollingTextFontStyle"));
 			System.Drawing.Font NewFont = new System.Drawing.Font(modScoreboard.SBOptions.get_Text("ScrollingTextFontName"), this.ScrollText.Font.Size, NewFontStyle);
-			System.Drawing.Font ControlNewFont = new System.Drawing.Font(modScoreboard.SBOptions.get_Text("ScrollingTextFontName"), this.ScrollText.Font.Size, NewFontStyle);
 			this.ScrollText.Font = NewFont;
-			ControlNewFont.Dispose();
 			// The runs and wickets order is switched on both forms together. Any value other than
 			// RunsWickets shows wickets first.
 			switch (modScoreboard.DisplayOfWicketsRuns())
@@ -1708,7 +1706,7 @@ namespace Cricket_Scoreboard_Basic
 			{
 				// This compares references: true only while the bottom half shows the
 				// scrolling-text panel itself.
-				return (object)this.pnlStackBottomHalf.CurrentPanel == (object)pspScrollingText;
+				return this.pnlStackBottomHalf.CurrentPanel == pspScrollingText;
 			}
 		}
 
