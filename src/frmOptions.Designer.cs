@@ -2284,11 +2284,11 @@ namespace Cricket_Scoreboard_Basic
 				rbDisplayOfWicketsRunsWicketsRuns.Checked = true;
 			}
 
-            MD.HttpRemote.HttpRemoteServer remoteServerIn = Cricket_Scoreboard_Basic.My.MyProject.Forms.frmScoreboard.m_oRemoteServer;
-            MD.HttpRemote.RemoteOptions remoteOptionsIn = roRemote;
-			RemoteServerToConfig(ref remoteServerIn, ref remoteOptionsIn);
-            roRemote = remoteOptionsIn;
-            Cricket_Scoreboard_Basic.My.MyProject.Forms.frmScoreboard.m_oRemoteServer = remoteServerIn;
+            MD.HttpRemote.HttpRemoteServer remoteServer = Cricket_Scoreboard_Basic.My.MyProject.Forms.frmScoreboard.m_oRemoteServer;
+            MD.HttpRemote.RemoteOptions remoteConfig = roRemote;
+			RemoteServerToConfig(ref remoteServer, ref remoteConfig);
+            roRemote = remoteConfig;
+            Cricket_Scoreboard_Basic.My.MyProject.Forms.frmScoreboard.m_oRemoteServer = remoteServer;
 		}
 
 		private void btnSlideShowPath_Click(object sender, EventArgs e)
@@ -2481,14 +2481,14 @@ namespace Cricket_Scoreboard_Basic
 
         private void roRemote_ConfigChanged()
         {
-            MD.HttpRemote.RemoteOptions remoteOptions0 = this.roRemote;
+            MD.HttpRemote.RemoteOptions remoteConfig = this.roRemote;
             string programName = "Cricket Scoreboard Basic";
-            this.RemoteConfigToOptions(ref remoteOptions0, ref modScoreboard.m_oRemoteOptions, ref programName);
-            this.roRemote = remoteOptions0;
+            this.RemoteConfigToOptions(ref remoteConfig, ref modScoreboard.m_oRemoteOptions, ref programName);
+            this.roRemote = remoteConfig;
 
-            MD.HttpRemote.HttpRemoteServer remoteServer0 = Cricket_Scoreboard_Basic.My.MyProject.Forms.frmScoreboard.m_oRemoteServer;
-            Cricket_Scoreboard_Basic.My.MyProject.Forms.frmScoreboard.RemoteConfigureServerFromOptions(ref remoteServer0, ref modScoreboard.m_oRemoteOptions);
-            Cricket_Scoreboard_Basic.My.MyProject.Forms.frmScoreboard.m_oRemoteServer = remoteServer0;
+            MD.HttpRemote.HttpRemoteServer remoteServer = Cricket_Scoreboard_Basic.My.MyProject.Forms.frmScoreboard.m_oRemoteServer;
+            Cricket_Scoreboard_Basic.My.MyProject.Forms.frmScoreboard.RemoteConfigureServerFromOptions(ref remoteServer, ref modScoreboard.m_oRemoteOptions);
+            Cricket_Scoreboard_Basic.My.MyProject.Forms.frmScoreboard.m_oRemoteServer = remoteServer;
         }
 
 		private void roRemote_RunningChanged(bool NewRunning)
@@ -2503,20 +2503,20 @@ namespace Cricket_Scoreboard_Basic
                 NewRunning = false;
             }
 
-            MD.HttpRemote.HttpRemoteServer remoteServer0 = Cricket_Scoreboard_Basic.My.MyProject.Forms.frmScoreboard.m_oRemoteServer;
+            MD.HttpRemote.HttpRemoteServer remoteServer = Cricket_Scoreboard_Basic.My.MyProject.Forms.frmScoreboard.m_oRemoteServer;
             string programName = "Cricket Scoreboard Basic";
             Cricket_Scoreboard_Basic.My.MyProject.Forms.frmScoreboard.RemoteSetServerRunning(
                 NewRunning,
-                ref remoteServer0,
+                ref remoteServer,
                 ref modScoreboard.m_oRemoteOptions,
                 ref programName
             );
-            Cricket_Scoreboard_Basic.My.MyProject.Forms.frmScoreboard.m_oRemoteServer = remoteServer0;
+            Cricket_Scoreboard_Basic.My.MyProject.Forms.frmScoreboard.m_oRemoteServer = remoteServer;
 
-            MD.HttpRemote.RemoteOptions remoteOptions0 = this.roRemote;
-            this.RemoteServerToConfigRunningState(ref remoteServer0, ref remoteOptions0);
-            this.roRemote = remoteOptions0;
-            Cricket_Scoreboard_Basic.My.MyProject.Forms.frmScoreboard.m_oRemoteServer = remoteServer0;
+            MD.HttpRemote.RemoteOptions remoteConfig = this.roRemote;
+            this.RemoteServerToConfigRunningState(ref remoteServer, ref remoteConfig);
+            this.roRemote = remoteConfig;
+            Cricket_Scoreboard_Basic.My.MyProject.Forms.frmScoreboard.m_oRemoteServer = remoteServer;
             
             if (
                 NewRunning == true && 
@@ -2568,12 +2568,12 @@ namespace Cricket_Scoreboard_Basic
 
 		private void rbDisplayOfWicketsRunsRunsWickets_Click(object sender, EventArgs e)
 		{
-            this.PageOptionStore.set_Text("DisplayOfWicketsRuns", Conversions.ToString(1));
+            this.PageOptionStore.set_Text("DisplayOfWicketsRuns", Conversions.ToString((int)modScoreboard.DisplayOfWicketsRunsEnum.RunsWickets));
 		}
 
 		private void rbDisplayOfWicketsRunsWicketsRuns_Click(object sender, EventArgs e)
 		{
-            this.PageOptionStore.set_Text("DisplayOfWicketsRuns", Conversions.ToString(0));
+            this.PageOptionStore.set_Text("DisplayOfWicketsRuns", Conversions.ToString((int)modScoreboard.DisplayOfWicketsRunsEnum.WicketsRuns));
 		}
 	}
 }
