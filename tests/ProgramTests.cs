@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Scoreboard.Tests
 {
-	/// <summary>The scoreboard's jobs, run through its own forms as the program joins them.</summary>
+	/// <summary>The scoreboard's features, used through its own forms as the program wires them.</summary>
 	public class ProgramTests
 	{
 		private static frmScoreboard Board => App.Board;

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Scoreboard.Tests
 {
-	/// <summary>The rules that the scoreboard's jobs rest on.</summary>
+	/// <summary>The rules that the scoreboard's features rest on.</summary>
 	public class RulesTests
 	{
 		[Fact]

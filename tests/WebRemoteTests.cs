@@ -53,7 +53,7 @@ namespace Scoreboard.Tests
 		}
 
 		[Fact]
-		public void Job_BrowserDrivesTheScoreboardThroughTheProgramsServer()
+		public void Browser_DrivesTheScoreboardThroughTheProgramsServer()
 		{
 			int Port = FreePort();
 			bool OffUiThread = false;
